@@ -1,0 +1,7 @@
+namespace Handler.Enums
+{
+    public enum ComponentType
+    {
+        Hotel = 1
+    }
+}

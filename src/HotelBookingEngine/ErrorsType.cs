@@ -1,0 +1,7 @@
+namespace Handler.HotelBookingEngine
+{
+    public class ErrorsType
+    {
+        public ErrorType[] Error { get; set; }
+    }
+}

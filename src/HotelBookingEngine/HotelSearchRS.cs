@@ -1,0 +1,7 @@
+namespace Handler.HotelBookingEngine
+{
+    public class HotelSearchRS
+    {
+        public ErrorsType Error { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Handler.HotelBookingEngine
+{
+    public class Markup
+    {
+        public decimal MarkupPercentage { get; set; }
+    }
+}
