@@ -1,6 +1,6 @@
 // Stand-in for the back office's TellaTia service, which can't be had here.
 // It serves the four operations that Handler.Helper calls, answered from the
-// tables of an XML data file read with DataSet.ReadXml.
+// tables of an XML data file read with DataSet.ReadXml, typed by TellaTiaData.xsd.
 using System;
 using System.Data;
 using System.IO;
@@ -32,6 +32,7 @@ namespace Stubs.TellaTiaService
 
         public TellaTiaService(string dataFile)
         {
+            data.ReadXmlSchema(GetType().Assembly.GetManifestResourceStream("TellaTiaData.xsd"));
             data.ReadXml(dataFile);
         }
 
