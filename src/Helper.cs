@@ -30,7 +30,9 @@ namespace Handler
                     return FinalizeAuthentication(innerCachedList, userName, password);
                 }
 
-                var ds = new TellaTiaService.TellaTiaServiceClient().GetDMCAgentsUserWise(ApiUserName, ApiPassword, userName, password);
+                var client = new TellaTiaService.TellaTiaServiceClient();
+                var ds = client.GetDMCAgentsUserWise(ApiUserName, ApiPassword, userName, password);
+                client.Close();
                 var list = ds.Tables[0].AsEnumerable().Select(x =>
                 {
                     var opsEmail = x.Field<string>("OpsEmail");
@@ -93,7 +95,9 @@ namespace Handler
                     return innerCachedList;
                 }
 
-                var ds = new TellaTiaService.TellaTiaServiceClient().GetDMCAgentSupplierMappingAgentWise(ApiUserName, ApiPassword, agentId);
+                var client = new TellaTiaService.TellaTiaServiceClient();
+                var ds = client.GetDMCAgentSupplierMappingAgentWise(ApiUserName, ApiPassword, agentId);
+                client.Close();
 
                 var list = ds.Tables[0].AsEnumerable()
                     .Where(row => row.Field<int>("ComponentTypeId") == (int)Enums.ComponentType.Hotel && row.Field<long>("AgentId") == agentId)
@@ -136,7 +140,9 @@ namespace Handler
                 if (doubleCheckedData != null)
                     return ExtractMarkupList(doubleCheckedData, markupLevel);
 
-                var ds = new TellaTiaService.TellaTiaServiceClient().GetDMCAgentsMarkup(ApiUserName, ApiPassword);
+                var client = new TellaTiaService.TellaTiaServiceClient();
+                var ds = client.GetDMCAgentsMarkup(ApiUserName, ApiPassword);
+                client.Close();
 
                 var expiration = DateTime.Now.AddHours(24);
                 Core.WCFCache.Current.Insert(cacheKey, ds, expiration);
@@ -170,7 +176,9 @@ namespace Handler
                 if (doubleCheckedList != null)
                     return doubleCheckedList.Where(x => x.ToCurrency == toCurrency).ToList();
 
-                var response = new TellaTiaService.TellaTiaServiceClient().GetConversionRate(ApiUserName, ApiPassword);
+                var client = new TellaTiaService.TellaTiaServiceClient();
+                var response = client.GetConversionRate(ApiUserName, ApiPassword);
+                client.Close();
                 var ds = new DataSet();
                 using (var reader = new XmlTextReader(new StringReader(response)))
                 {
