@@ -115,11 +115,11 @@ namespace Handler
                 var expiration = DateTime.Now.AddHours(24);
                 Core.WCFCache.Current.Insert(sessionName, list, expiration);
 
-                var existingUserNames = Core.WCFCache.Current["AgentSupplierMapping"] as List<string>;
-                var userSet = existingUserNames != null ? new HashSet<string>(existingUserNames) : new HashSet<string>();
-                if (userSet.Add(sessionName))
+                var existingSessionNames = Core.WCFCache.Current["AgentSupplierMapping"] as List<string>;
+                var sessionSet = existingSessionNames != null ? new HashSet<string>(existingSessionNames) : new HashSet<string>();
+                if (sessionSet.Add(sessionName))
                 {
-                    Core.WCFCache.Current.Insert("AgentSupplierMapping", userSet.ToList(), expiration);
+                    Core.WCFCache.Current.Insert("AgentSupplierMapping", sessionSet.ToList(), expiration);
                 }
                 return list;
             }
