@@ -157,7 +157,7 @@ namespace Handler
             var markupPercentage = default(decimal);
             if (ds?.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                markupPercentage = Convert.ToDecimal(ds.Tables[0].Rows[0]["Level" + markupLevel.ToString()]);
+                markupPercentage = Convert.ToDecimal(ds.Tables[0].Rows[0]["Level" + markupLevel]);
             }
             list.Add(new HotelBookingEngine.Markup { MarkupPercentage = markupPercentage });
             return list;
